@@ -1,0 +1,31 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SDMDBasicExtend.Tests
+{
+    // Reaches a form's designer fields and acts on them as a user would.
+    static class Ui
+    {
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Click(object form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Button>(form, button), new object[] { EventArgs.Empty });
+        }
+
+        // Typing sets the text and the Modified flag.
+        public static void Type(object form, string textBox, string text)
+        {
+            TextBox box = Field<TextBox>(form, textBox);
+            box.Text = text;
+            box.Modified = true;
+        }
+    }
+}
