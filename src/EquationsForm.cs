@@ -58,7 +58,7 @@ namespace SDMDBasicExtend
             textBoxEq11Coef0.Clear();
             textBoxEq11Coef1.Clear();
 
-            inputCoef = null;
+            inputCoef = new double[21];
         }
 
         public void WriteCoefBox(double[] coef)
