@@ -56,6 +56,12 @@ namespace SDMDBasicExtend
             return 1 / (1 / N + coef[16] * (Math.Pow(Height(coef, t + 1), coef[17]) - Math.Pow(Height(coef, t), coef[17])));
         }
 
+        // Log value in whole yen of a volume V: the converted part at the log price.
+        static int LogValue(DataModule data, double V)
+        {
+            return (int)(V * data.ConvensionRatio * LogPrice);
+        }
+
         /// <summary>
         /// Thinning scenario: fills data.result with "growth", "thinning", "residual" and "final"
         /// rows from the initial age to the end of the management period.
@@ -82,7 +88,7 @@ namespace SDMDBasicExtend
                     thinned[f.V_AverageForestStandVolumePerha] = thinnedV;
                     thinned[f.v_AverageIndvidualTreeVolume] = thinnedV / thinnedTrees;
                     int cost = (int)(thinnedV * data.ThinningCost);
-                    rows.Add(data.ResultOutput(t, thinnedTrees, data.NumberOfInitialPlantedTrees, thinned, (int)(thinnedV * data.ConvensionRatio * LogPrice), cost, (int)(cost * SubsidyRate), "thinning"));
+                    rows.Add(data.ResultOutput(t, thinnedTrees, data.NumberOfInitialPlantedTrees, thinned, LogValue(data, thinnedV), cost, (int)(cost * SubsidyRate), "thinning"));
                     rows.Add(data.ResultOutput(t, (int)Math.Round(left), data.NumberOfInitialPlantedTrees, after, 0, 0, 0, "residual"));
                     N = left;
                 }
@@ -91,7 +97,7 @@ namespace SDMDBasicExtend
             // The whole stand is felled at the end of the period.
             double[] final = Stats(coef, finalAge, N);
             double V = final[f.V_AverageForestStandVolumePerha];
-            rows.Add(data.ResultOutput(finalAge, (int)Math.Round(N), data.NumberOfInitialPlantedTrees, final, (int)(V * data.ConvensionRatio * LogPrice), (int)(V * data.FellingCost), 0, "final"));
+            rows.Add(data.ResultOutput(finalAge, (int)Math.Round(N), data.NumberOfInitialPlantedTrees, final, LogValue(data, V), (int)(V * data.FellingCost), 0, "final"));
             data.result = rows.ToArray();
         }
 
@@ -108,7 +114,7 @@ namespace SDMDBasicExtend
             {
                 double[] stats = Stats(coef, t, N);
                 double V = stats[f.V_AverageForestStandVolumePerha];
-                rows.Add(data.NoThinningGrowthSimResultOutput(t, (int)Math.Round(N), data.NumberOfInitialPlantedTrees, stats, (int)(V * data.ConvensionRatio * LogPrice), (int)(V * data.FellingCost)));
+                rows.Add(data.NoThinningGrowthSimResultOutput(t, (int)Math.Round(N), data.NumberOfInitialPlantedTrees, stats, LogValue(data, V), (int)(V * data.FellingCost)));
                 N = Survivors(coef, t, N);
             }
             data.NoThinningGrowthSimBox = rows.ToArray();
