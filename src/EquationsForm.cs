@@ -129,92 +129,101 @@ namespace SDMDBasicExtend
             // Reset first so a second press of Done reports only the edits made since the last
             // one.
             editParam = false;
-            if (textBoxEq1Coef0.Modified)
+            try
             {
-                // Equation 1 sits at the end of the array, indices 18 to 20. The other equations
-                // fill 0 to 17 in order: Eq2 0–3, Eq4 4–6, Eq7 7–9, Eq8 10–11, Eq9 12–15 and Eq11
-                // 16–17.
-                inputCoef[18] = Convert.ToDouble(textBoxEq1Coef0.Text);
+                if (textBoxEq1Coef0.Modified)
+                {
+                    // Equation 1 sits at the end of the array, indices 18 to 20. The other equations
+                    // fill 0 to 17 in order: Eq2 0–3, Eq4 4–6, Eq7 7–9, Eq8 10–11, Eq9 12–15 and Eq11
+                    // 16–17.
+                    inputCoef[18] = Convert.ToDouble(textBoxEq1Coef0.Text);
+                }
+                if (textBoxEq1Coef1.Modified)
+                {
+                    inputCoef[19] = Convert.ToDouble(textBoxEq1Coef1.Text);
+                }
+                if (textBoxEq1Coef2.Modified)
+                {
+                    inputCoef[20] = Convert.ToDouble(textBoxEq1Coef2.Text);
+                }
+                if (textBoxEq2Coef0.Modified)
+                {
+                    inputCoef[0] = Convert.ToDouble(textBoxEq2Coef0.Text);
+                }
+                if (textBoxEq2Coef1.Modified)
+                {
+                    inputCoef[1] = Convert.ToDouble(textBoxEq2Coef1.Text);
+                }
+                if (textBoxEq2Coef2.Modified)
+                {
+                    inputCoef[2] = Convert.ToDouble(textBoxEq2Coef2.Text);
+                }
+                if (textBoxEq2Coef3.Modified)
+                {
+                    inputCoef[3] = Convert.ToDouble(textBoxEq2Coef3.Text);
+                }
+                if (textBoxEq4Coef0.Modified)
+                {
+                    inputCoef[4] = Convert.ToDouble(textBoxEq4Coef0.Text);
+                }
+                if (textBoxEq4Coef1.Modified)
+                {
+                    inputCoef[5] = Convert.ToDouble(textBoxEq4Coef1.Text);
+                }
+                if (textBoxEq4Coef2.Modified)
+                {
+                    inputCoef[6] = Convert.ToDouble(textBoxEq4Coef2.Text);
+                }
+                if (textBoxEq7Coef0.Modified)
+                {
+                    inputCoef[7] = Convert.ToDouble(textBoxEq7Coef0.Text);
+                }
+                if (textBoxEq7Coef1.Modified)
+                {
+                    inputCoef[8] = Convert.ToDouble(textBoxEq7Coef1.Text);
+                }
+                if (textBoxEq7Coef2.Modified)
+                {
+                    inputCoef[9] = Convert.ToDouble(textBoxEq7Coef2.Text);
+                }
+                if (textBoxEq8Coef0.Modified)
+                {
+                    inputCoef[10] = Convert.ToDouble(textBoxEq8Coef0.Text);
+                }
+                if (textBoxEq8Coef1.Modified)
+                {
+                    inputCoef[11] = Convert.ToDouble(textBoxEq8Coef1.Text);
+                }
+                if (textBoxEq9Coef0.Modified)
+                {
+                    inputCoef[12] = Convert.ToDouble(textBoxEq9Coef0.Text);
+                }
+                if (textBoxEq9Coef1.Modified)
+                {
+                    inputCoef[13] = Convert.ToDouble(textBoxEq9Coef1.Text);
+                }
+                if (textBoxEq9Coef2.Modified)
+                {
+                    inputCoef[14] = Convert.ToDouble(textBoxEq9Coef2.Text);
+                }
+                if (textBoxEq9Coef3.Modified)
+                {
+                    inputCoef[15] = Convert.ToDouble(textBoxEq9Coef3.Text);
+                }
+                if (textBoxEq11Coef0.Modified)
+                {
+                    inputCoef[16] = Convert.ToDouble(textBoxEq11Coef0.Text);
+                }
+                if (textBoxEq11Coef1.Modified)
+                {
+                    inputCoef[17] = Convert.ToDouble(textBoxEq11Coef1.Text);
+                }
             }
-            if (textBoxEq1Coef1.Modified)
+            catch (FormatException)
             {
-                inputCoef[19] = Convert.ToDouble(textBoxEq1Coef1.Text);
-            }
-            if (textBoxEq1Coef2.Modified)
-            {
-                inputCoef[20] = Convert.ToDouble(textBoxEq1Coef2.Text);
-            }
-            if (textBoxEq2Coef0.Modified)
-            {
-                inputCoef[0] = Convert.ToDouble(textBoxEq2Coef0.Text);
-            }
-            if (textBoxEq2Coef1.Modified)
-            {
-                inputCoef[1] = Convert.ToDouble(textBoxEq2Coef1.Text);
-            }
-            if (textBoxEq2Coef2.Modified)
-            {
-                inputCoef[2] = Convert.ToDouble(textBoxEq2Coef2.Text);
-            }
-            if (textBoxEq2Coef3.Modified)
-            {
-                inputCoef[3] = Convert.ToDouble(textBoxEq2Coef3.Text);
-            }
-            if (textBoxEq4Coef0.Modified)
-            {
-                inputCoef[4] = Convert.ToDouble(textBoxEq4Coef0.Text);
-            }
-            if (textBoxEq4Coef1.Modified)
-            {
-                inputCoef[5] = Convert.ToDouble(textBoxEq4Coef1.Text);
-            }
-            if (textBoxEq4Coef2.Modified)
-            {
-                inputCoef[6] = Convert.ToDouble(textBoxEq4Coef2.Text);
-            }
-            if (textBoxEq7Coef0.Modified)
-            {
-                inputCoef[7] = Convert.ToDouble(textBoxEq7Coef0.Text);
-            }
-            if (textBoxEq7Coef1.Modified)
-            {
-                inputCoef[8] = Convert.ToDouble(textBoxEq7Coef1.Text);
-            }
-            if (textBoxEq7Coef2.Modified)
-            {
-                inputCoef[9] = Convert.ToDouble(textBoxEq7Coef2.Text);
-            }
-            if (textBoxEq8Coef0.Modified)
-            {
-                inputCoef[10] = Convert.ToDouble(textBoxEq8Coef0.Text);
-            }
-            if (textBoxEq8Coef1.Modified)
-            {
-                inputCoef[11] = Convert.ToDouble(textBoxEq8Coef1.Text);
-            }
-            if (textBoxEq9Coef0.Modified)
-            {
-                inputCoef[12] = Convert.ToDouble(textBoxEq9Coef0.Text);
-            }
-            if (textBoxEq9Coef1.Modified)
-            {
-                inputCoef[13] = Convert.ToDouble(textBoxEq9Coef1.Text);
-            }
-            if (textBoxEq9Coef2.Modified)
-            {
-                inputCoef[14] = Convert.ToDouble(textBoxEq9Coef2.Text);
-            }
-            if (textBoxEq9Coef3.Modified)
-            {
-                inputCoef[15] = Convert.ToDouble(textBoxEq9Coef3.Text);
-            }
-            if (textBoxEq11Coef0.Modified)
-            {
-                inputCoef[16] = Convert.ToDouble(textBoxEq11Coef0.Text);
-            }
-            if (textBoxEq11Coef1.Modified)
-            {
-                inputCoef[17] = Convert.ToDouble(textBoxEq11Coef1.Text);
+                // An empty or non-numeric box keeps the dialog open, and editParam stays false.
+                MessageBox.Show(this, "Enter a number in each coefficient box.");
+                return;
             }
             // editParam must be computed before textBoxEqCoefModifier(false) below, since that
             // call wipes the flags it reads.

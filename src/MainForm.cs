@@ -32,17 +32,27 @@ namespace SDMDBasicExtend
 
         private void buttonSimulation_Click(object sender, EventArgs e)
         {
-            data = new DataModule();
-            data.InitialStandAge = Convert.ToInt32(textBoxInitialStandAge.Text);
-            data.InitialNumberOfTreesPerha = Convert.ToInt32(textBoxInitialNumberOfTreesPerha.Text);
-            data.NumberOfInitialPlantedTrees = Convert.ToInt32(textBoxNumberOfInitialPlantedTrees.Text);
-            data.DiscountRate = Convert.ToDouble(textBoxDiscountRate.Text);
-            data.FellingCost = Convert.ToDouble(textBoxFellingCost.Text);
-            data.ThinningCost = Convert.ToDouble(textBoxThinningCost.Text);
-            data.ConvensionRatio = Convert.ToDouble(textBoxConvensionRatio.Text);
-            data.MinimumThinningAge = Convert.ToInt32(textBoxMinimumThinningAge.Text);
-            data.AllowableRatioOfThinning = Convert.ToDouble(textBoxAllowableRatioOfThinning.Text);
-            data.NumberOfManagementPeriod = Convert.ToInt32(textBoxNumberOfManagementPeriod.Text);
+            DataModule input = new DataModule();
+            try
+            {
+                input.InitialStandAge = Convert.ToInt32(textBoxInitialStandAge.Text);
+                input.InitialNumberOfTreesPerha = Convert.ToInt32(textBoxInitialNumberOfTreesPerha.Text);
+                input.NumberOfInitialPlantedTrees = Convert.ToInt32(textBoxNumberOfInitialPlantedTrees.Text);
+                input.DiscountRate = Convert.ToDouble(textBoxDiscountRate.Text);
+                input.FellingCost = Convert.ToDouble(textBoxFellingCost.Text);
+                input.ThinningCost = Convert.ToDouble(textBoxThinningCost.Text);
+                input.ConvensionRatio = Convert.ToDouble(textBoxConvensionRatio.Text);
+                input.MinimumThinningAge = Convert.ToInt32(textBoxMinimumThinningAge.Text);
+                input.AllowableRatioOfThinning = Convert.ToDouble(textBoxAllowableRatioOfThinning.Text);
+                input.NumberOfManagementPeriod = Convert.ToInt32(textBoxNumberOfManagementPeriod.Text);
+            }
+            catch (FormatException)
+            {
+                // An empty or non-numeric box keeps the results shown and the data behind them.
+                MessageBox.Show(this, "Enter a number in each box.");
+                return;
+            }
+            data = input;
 
             GrowthSimulation.ThinningSimulation(data, coef);
             GrowthSimulation.NoThinningGrowthSimulation(data, coef);

@@ -108,15 +108,15 @@ namespace SDMDBasicExtend
                         panelProfit);
                 }
 
-                // A final row has no following row, so the before, removed and after tree counts
-                // all show that row's own count.
+                // A final row has no following row and fells the whole stand, so the before and
+                // removed counts show that row's own count and nothing is left after it.
                 if (panelStr == "final")
                 {
 
                     panelStandAge = summuryResult[i][f.StandAge];
                     panelNumOfTreesPerHaOld = summuryResult[i][f.NumberOfTreesParha];
                     panelNumOfTreesPerHaImmediate = summuryResult[i][f.NumberOfTreesParha];
-                    panelNumOfTreesPerHaNew = summuryResult[i][f.NumberOfTreesParha];
+                    panelNumOfTreesPerHaNew = 0;
                     panelStandVolumePerHaOld = summuryResult[i][f.AverageForestStandVolume];
                     panelStandVolumePerHaImmediate = summuryResult[i][f.AverageForestStandVolume];
                     panelStandVolumePerHaNew = summuryResult[i][f.AverageForestStandVolume];

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace SDMDBasicExtend.Tests
@@ -27,6 +28,22 @@ namespace SDMDBasicExtend.Tests
                 coef[18] = 32;
                 Assert.True(form.editParam);
                 Assert.Equal(coef, form.inputCoef);
+            }
+        }
+
+        [Fact]
+        public void DoneRejectsAnEmptiedBoxAndKeepsTheDialogOpen()
+        {
+            using (EquationsForm form = Open(GrowthSimulation.DefaultCoef))
+            {
+                form.Show();
+                Ui.Type(form, "textBoxEq2Coef1", "");
+                Func<int> messages = Ui.AnswerMessages();
+                Ui.Click(form, "buttonDone");
+
+                Assert.Equal(1, messages());
+                Assert.True(form.Visible);
+                Assert.False(form.editParam);
             }
         }
 

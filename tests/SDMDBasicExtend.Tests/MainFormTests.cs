@@ -14,9 +14,16 @@ namespace SDMDBasicExtend.Tests
             using (MainForm form = new MainForm())
             {
                 form.Show();
+                DataGridView grid = Ui.Field<DataGridView>(form, "dataGridViewResult");
+                // An emptied box is refused with a message, and no rows are made.
+                Ui.Type(form, "textBoxNumberOfManagementPeriod", "");
+                System.Func<int> messages = Ui.AnswerMessages();
+                Ui.Click(form, "buttonSimulation");
+                Assert.Equal(1, messages());
+                Assert.Equal(0, grid.Rows.Count);
+
                 Ui.Type(form, "textBoxNumberOfManagementPeriod", "40");
                 Ui.Click(form, "buttonSimulation");
-                DataGridView grid = Ui.Field<DataGridView>(form, "dataGridViewResult");
                 DataGridViewRow[] rows = grid.Rows.Cast<DataGridViewRow>().ToArray();
                 DataGridViewRow thinning = rows.First(r => (string)r.Cells[f.Type].Value == "thinning");
                 DataGridViewRow final = rows.Single(r => (string)r.Cells[f.Type].Value == "final");

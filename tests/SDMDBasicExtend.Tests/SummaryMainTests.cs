@@ -28,7 +28,7 @@ namespace SDMDBasicExtend.Tests
                 object[][] cells = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray()).ToArray();
                 Assert.Equal(3, cells.Length);
                 Assert.Equal(new object[] { 20, 1000, 300, 700, 300.0, 60.0, 240.0, 500000, 300000, 204000, 404000 }, cells[0]);
-                Assert.Equal(new object[] { 30, 650, 650, 650, 400.0, 400.0, 0.00, 3000000, 2000000, 0, 1000000 }, cells[1]);
+                Assert.Equal(new object[] { 30, 650, 650, 0, 400.0, 400.0, 0.00, 3000000, 2000000, 0, 1000000 }, cells[1]);
                 Assert.Equal(new object[] { "TOTAL", null, 950, null, null, 460.0, null, 3500000, 2300000, 204000, 1404000 }, cells[2]);
                 Assert.Equal(Color.Pink, grid.Rows[2].DefaultCellStyle.BackColor);
             }

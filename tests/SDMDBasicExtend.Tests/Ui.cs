@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -26,6 +27,23 @@ namespace SDMDBasicExtend.Tests
             TextBox box = Field<TextBox>(form, textBox);
             box.Text = text;
             box.Modified = true;
+        }
+
+        // Presses OK on each message box that the next actions show, and counts them.
+        public static Func<int> AnswerMessages()
+        {
+            int count = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+                {
+                    count++;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            return () => { timer.Dispose(); return count; };
         }
     }
 }
