@@ -30,8 +30,7 @@ namespace SDMDBasicExtend
         {
             get
             {
-                return inputInitialStandAge
-;
+                return inputInitialStandAge;
             }
             set
             {
@@ -180,34 +179,34 @@ namespace SDMDBasicExtend
         {
             // Fifteen slots indexed by the Flags members. Every index used must stay below 15, or
             // the write throws IndexOutOfRangeException.
-            object[] __ = new object[15];
+            object[] row = new object[15];
             // Cast to double before summing, so the result is never truncated. Costs larger than
             // income give a negative value, which is kept.
             double netValue = (double)logValue + subsidy - thinningCost;
-            __[(int)f.Type] = method;
-            __[(int)f.StandAge] = StandAge;
-            __[(int)f.NumberOfTreesParha] = NumberOfTreesParha;
-            __[(int)f.AverageForestStandVolume] = statsArray[(int)f.V_AverageForestStandVolumePerha]; ;
-            __[(int)f.AverageIndividualTreeVolume] = statsArray[(int)f.v_AverageIndvidualTreeVolume];
-            __[(int)f.Height] = statsArray[(int)f.H_DominantTreeHeight];
-            __[(int)f.DiameterAtBreastHeight] = statsArray[(int)f.DBH_DiameterAtBreastHeight];
+            row[f.Type] = method;
+            row[f.StandAge] = StandAge;
+            row[f.NumberOfTreesParha] = NumberOfTreesParha;
+            row[f.AverageForestStandVolume] = statsArray[f.V_AverageForestStandVolumePerha];
+            row[f.AverageIndividualTreeVolume] = statsArray[f.v_AverageIndvidualTreeVolume];
+            row[f.Height] = statsArray[f.H_DominantTreeHeight];
+            row[f.DiameterAtBreastHeight] = statsArray[f.DBH_DiameterAtBreastHeight];
             // Discounts net value back over StandAge years, then divides by 1000. With net
             // 2,000,000, rate 3 and age 40: 2,000,000 / 1.03^40 ≈ 613,000, stored as ≈ 613.
-            __[(int)f.PresentNetValue] = netValue / Math.Pow(1 + DiscountRate, StandAge) / 1000;
-            __[(int)f.NumberOfTreesInitialPlanted] = NumberOfTreesInitialPlanted;
-            __[(int)f.RatioOfThinning] = statsArray[(int)f.Ry_AllowableRationOfThinning];
+            row[f.PresentNetValue] = netValue / Math.Pow(1 + DiscountRate, StandAge) / 1000;
+            row[f.NumberOfTreesInitialPlanted] = NumberOfTreesInitialPlanted;
+            row[f.RatioOfThinning] = statsArray[f.Ry_AllowableRationOfThinning];
             // Carbon is stand volume times a fixed product of 0.3772 * 1.7 * 0.5 ≈ 0.3206. So 500
             // per ha gives ≈ 160.3.
-            __[(int)f.AmountOfCarbonSequestered] = statsArray[(int)f.V_AverageForestStandVolumePerha] * 0.3772 * 1.7 * 0.5;
+            row[f.AmountOfCarbonSequestered] = statsArray[f.V_AverageForestStandVolumePerha] * 0.3772 * 1.7 * 0.5;
             // ConvensionRatio is already a fraction here. An input of 20 leaves 0.8 of the volume,
             // so 500 * 0.8 * 172.8 = 69,120.
-            __[(int)f.FuelEquivalent] = statsArray[(int)f.V_AverageForestStandVolumePerha] * (1 - ConvensionRatio) * 172.8;
+            row[f.FuelEquivalent] = statsArray[f.V_AverageForestStandVolumePerha] * (1 - ConvensionRatio) * 172.8;
 
-            __[(int)f.LogValue] = logValue;
-            __[(int)f.ThinningCost] = thinningCost;
-            __[(int)f.Subsidy] = subsidy;
+            row[f.LogValue] = logValue;
+            row[f.ThinningCost] = thinningCost;
+            row[f.Subsidy] = subsidy;
 
-            return __;
+            return row;
         }
 
         // result for No thinning Growth Sim--------------------------
@@ -233,32 +232,32 @@ namespace SDMDBasicExtend
         /// </summary>
         public object[] NoThinningGrowthSimResultOutput(int StandAge, int NumberOfTreesParha, int NumberOfTreesInitialPlanted, double[] statsArray, int logValue, int thinningCost)
         {
-            object[] __ = new object[15];
+            object[] row = new object[15];
             double netValue = (double)logValue - thinningCost;
             // This label is compared or displayed as given, so changing its spelling changes the
             // row type text.
-            __[(int)f.Type] = "Growth Similation";
-            __[(int)f.StandAge] = StandAge;
-            __[(int)f.NumberOfTreesParha] = NumberOfTreesParha;
-            __[(int)f.AverageForestStandVolume] = statsArray[(int)f.V_AverageForestStandVolumePerha]; ;
-            __[(int)f.AverageIndividualTreeVolume] = statsArray[(int)f.v_AverageIndvidualTreeVolume];
-            __[(int)f.Height] = statsArray[(int)f.H_DominantTreeHeight];
-            __[(int)f.DiameterAtBreastHeight] = statsArray[(int)f.DBH_DiameterAtBreastHeight];
+            row[f.Type] = "Growth Similation";
+            row[f.StandAge] = StandAge;
+            row[f.NumberOfTreesParha] = NumberOfTreesParha;
+            row[f.AverageForestStandVolume] = statsArray[f.V_AverageForestStandVolumePerha];
+            row[f.AverageIndividualTreeVolume] = statsArray[f.v_AverageIndvidualTreeVolume];
+            row[f.Height] = statsArray[f.H_DominantTreeHeight];
+            row[f.DiameterAtBreastHeight] = statsArray[f.DBH_DiameterAtBreastHeight];
             // Same discounting as the thinning row. Rate 0 leaves the value undiscounted, and a
             // rate of -100 makes the base zero, which gives infinity or NaN.
-            __[(int)f.PresentNetValue] = netValue / Math.Pow(1 + DiscountRate, StandAge) / 1000;
-            __[(int)f.NumberOfTreesInitialPlanted] = NumberOfTreesInitialPlanted;
-            __[(int)f.RatioOfThinning] = statsArray[(int)f.Ry_AllowableRationOfThinning];
-            __[(int)f.AmountOfCarbonSequestered] = statsArray[(int)f.V_AverageForestStandVolumePerha] * 0.3772 * 1.7 * 0.5;
-            __[(int)f.FuelEquivalent] = statsArray[(int)f.V_AverageForestStandVolumePerha] * (1 - ConvensionRatio) * 172.8;
+            row[f.PresentNetValue] = netValue / Math.Pow(1 + DiscountRate, StandAge) / 1000;
+            row[f.NumberOfTreesInitialPlanted] = NumberOfTreesInitialPlanted;
+            row[f.RatioOfThinning] = statsArray[f.Ry_AllowableRationOfThinning];
+            row[f.AmountOfCarbonSequestered] = statsArray[f.V_AverageForestStandVolumePerha] * 0.3772 * 1.7 * 0.5;
+            row[f.FuelEquivalent] = statsArray[f.V_AverageForestStandVolumePerha] * (1 - ConvensionRatio) * 172.8;
 
-            __[(int)f.LogValue] = logValue;
-            __[(int)f.ThinningCost] = thinningCost;
+            row[f.LogValue] = logValue;
+            row[f.ThinningCost] = thinningCost;
             // The slot is stored as a boxed double, while the thinning row stores an int.
             // Consumers unboxing it with a fixed type must allow for both.
-            __[(int)f.Subsidy] = 0d;
+            row[f.Subsidy] = 0d;
 
-            return __;
+            return row;
         }
     }
 }
