@@ -119,7 +119,7 @@ namespace SDMDBasicExtend
                     panelNumOfTreesPerHaNew = 0;
                     panelStandVolumePerHaOld = summuryResult[i][f.AverageForestStandVolume];
                     panelStandVolumePerHaImmediate = summuryResult[i][f.AverageForestStandVolume];
-                    panelStandVolumePerHaNew = summuryResult[i][f.AverageForestStandVolume];
+                    panelStandVolumePerHaNew = 0.00;
                     panelLogValue = Convert.ToInt32(summuryResult[i][f.LogValue]);
                     panelThinningCost = Convert.ToInt32(summuryResult[i][f.ThinningCost]);
                     panelSubsidy = Convert.ToInt32(summuryResult[i][f.Subsidy]);
@@ -139,7 +139,7 @@ namespace SDMDBasicExtend
                         panelNumOfTreesPerHaNew,
                         panelStandVolumePerHaOld,
                         panelStandVolumePerHaImmediate,
-                        0.00,
+                        panelStandVolumePerHaNew,
                         panelLogValue,
                         panelThinningCost,
                         panelSubsidy,
