@@ -93,35 +93,35 @@ namespace SDMDBasicExtend
             textBoxEq11Coef1.Text = coef[17].ToString();
         }
         // Change each coefficient text box's properties of Modified as true or false
-        public void textBoxEqCoefModifier(bool boolean)
+        public void textBoxEqCoefModifier(bool modified)
         {
-            textBoxEq1Coef0.Modified = boolean;
-            textBoxEq1Coef1.Modified = boolean;
-            textBoxEq1Coef2.Modified = boolean;
+            textBoxEq1Coef0.Modified = modified;
+            textBoxEq1Coef1.Modified = modified;
+            textBoxEq1Coef2.Modified = modified;
 
-            textBoxEq2Coef0.Modified = boolean;
-            textBoxEq2Coef1.Modified = boolean;
-            textBoxEq2Coef2.Modified = boolean;
-            textBoxEq2Coef3.Modified = boolean;
+            textBoxEq2Coef0.Modified = modified;
+            textBoxEq2Coef1.Modified = modified;
+            textBoxEq2Coef2.Modified = modified;
+            textBoxEq2Coef3.Modified = modified;
 
-            textBoxEq4Coef0.Modified = boolean;
-            textBoxEq4Coef1.Modified = boolean;
-            textBoxEq4Coef2.Modified = boolean;
+            textBoxEq4Coef0.Modified = modified;
+            textBoxEq4Coef1.Modified = modified;
+            textBoxEq4Coef2.Modified = modified;
 
-            textBoxEq7Coef0.Modified = boolean;
-            textBoxEq7Coef1.Modified = boolean;
-            textBoxEq7Coef2.Modified = boolean;
+            textBoxEq7Coef0.Modified = modified;
+            textBoxEq7Coef1.Modified = modified;
+            textBoxEq7Coef2.Modified = modified;
 
-            textBoxEq8Coef0.Modified = boolean;
-            textBoxEq8Coef1.Modified = boolean;
+            textBoxEq8Coef0.Modified = modified;
+            textBoxEq8Coef1.Modified = modified;
 
-            textBoxEq9Coef0.Modified = boolean;
-            textBoxEq9Coef1.Modified = boolean;
-            textBoxEq9Coef2.Modified = boolean;
-            textBoxEq9Coef3.Modified = boolean;
+            textBoxEq9Coef0.Modified = modified;
+            textBoxEq9Coef1.Modified = modified;
+            textBoxEq9Coef2.Modified = modified;
+            textBoxEq9Coef3.Modified = modified;
 
-            textBoxEq11Coef0.Modified = boolean;
-            textBoxEq11Coef1.Modified = boolean;
+            textBoxEq11Coef0.Modified = modified;
+            textBoxEq11Coef1.Modified = modified;
         }
 
         private void buttonInput_Click(object sender, EventArgs e)
